@@ -22,7 +22,7 @@ public class Scene
         {
             typeof(Moves), typeof(MoveAboutItems), typeof(IconShowDel), typeof(ItemIcon),
             typeof(No49box2Answer), typeof(No49box3Answer), typeof(No49box4Answer), typeof(No49box5Answer),
-            typeof(No49box6Answer), typeof(No49padAnswer), typeof(AdmobHeader), typeof(AdmobFooter),
+            typeof(No49box6Answer), typeof(No49padAnswer), typeof(AdmobHeader), typeof(AdmobFooter), typeof(ItemSelect),
         },
         ["ending1"] = ending,
         ["ending2"] = ending,
@@ -30,8 +30,8 @@ public class Scene
         ["title"] = Type.EmptyTypes,
     };
 
-    /// <summary>The objects that the scene holds hidden when it starts: the inventory icons.</summary>
-    static readonly string[] hiddenAtStart = Enumerable.Range(1, 10).Select(n => "Item" + n).ToArray();
+    /// <summary>The objects that the scene holds hidden when it starts: the inventory icons and their frames.</summary>
+    static readonly string[] hiddenAtStart = Enumerable.Range(1, 10).SelectMany(n => new[] { "Item" + n, "Waku" + n }).ToArray();
 
     /// <summary>The scene's objects by name; each script's object is named after its class.</summary>
     public readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
