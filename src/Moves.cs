@@ -947,6 +947,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[24] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[14] = false;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
+            Waku4.SetActive(false);
             STAGE045();
             return;
         }

@@ -41,6 +41,15 @@ public class ItemTests
     }
 
     [Fact]
+    public void Item4sSecondUseHidesItsFrame()
+    {
+        var scene = Start("room1");
+        scene.Run("Moves.Item2get1no49", "Moves.Item4get2no49", "ItemSelect.SelectItem4", "Moves.Item4use2no45");
+        Assert.True(flags[110] && flags[24] && !flags[14]);
+        Assert.False(scene.objects["Waku4"].activeSelf);
+    }
+
+    [Fact]
     public void TheCloseUpShowsThePictureThatTheItemsFlagsPick()
     {
         var scene = Start("room1");
