@@ -60,4 +60,13 @@ public class RoomTests
         scene.Run("Moves.Save");
         Assert.Equal(new[] { "PlayerPrefs flag000 = 0" }, Printed());
     }
+
+    [Fact]
+    public void ALineThatCannotBeReadIsAnsweredAndTheRunGoesOn()
+    {
+        var scene = Start("room1");
+        scene.Run("Moves", "Nobody.Save", "Moves.Nothing", "AudioManager.PlaySE", "AudioManager.PlaySE x", "wait soon", "Moves.Idou13no49");
+        Assert.Equal(new[] { "cannot read: Moves", "cannot read: Nobody.Save", "cannot read: Moves.Nothing", "cannot read: AudioManager.PlaySE",
+            "cannot read: AudioManager.PlaySE x", "cannot read: wait soon", "PanelRooms moved to x=-82500", "sound: se2" }, Printed());
+    }
 }
