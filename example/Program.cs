@@ -48,7 +48,7 @@ public class Scene
         foreach (var type in managers.Concat(scenes[name]))
         {
             var add = typeof(GameObject).GetMethod(nameof(GameObject.AddComponent)).MakeGenericMethod(type);
-            var script = (MonoBehaviour)add.Invoke(scene.Object(type.Name), null);
+            var script = (MonoBehaviour)add.Invoke(scene.ObjectNamed(type.Name), null);
             scene.scripts[type.Name] = script;
             scene.Wire(script);
         }
@@ -58,7 +58,7 @@ public class Scene
     }
 
     /// <summary>The object of this name, made the first time a script refers to it.</summary>
-    GameObject Object(string name)
+    GameObject ObjectNamed(string name)
     {
         if (!objects.TryGetValue(name, out var obj))
         {
@@ -76,14 +76,14 @@ public class Scene
             object value = field.GetValue(script);
             if (field.FieldType == typeof(GameObject))
             {
-                value = Object(field.Name);
+                value = ObjectNamed(field.Name);
             }
             else if (field.FieldType == typeof(GameObject[]))
             {
                 // The lock's tiles, each with the image that shows its value.
                 value = Enumerable.Range(1, ((GameObject[])value).Length).Select(n =>
                 {
-                    var tile = Object(script.GetType().Name + "Tile" + n);
+                    var tile = ObjectNamed(script.GetType().Name + "Tile" + n);
                     tile.AddComponent<Image>();
                     return tile;
                 }).ToArray();
@@ -105,7 +105,7 @@ public class Scene
             }
             else if (field.FieldType == typeof(Image))
             {
-                value = Object(field.Name).AddComponent<Image>();
+                value = ObjectNamed(field.Name).AddComponent<Image>();
             }
             field.SetValue(script, value);
         }

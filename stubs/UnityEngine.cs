@@ -27,24 +27,15 @@ namespace UnityEngine
         /// <summary>One frame: Start once, then Update, of each live component on an active object.</summary>
         public static void RunFrame()
         {
-            foreach (var method in new[] { "Start", "Update" })
+            foreach (var component in Live())
             {
-                foreach (var obj in objects.ToArray())
-                {
-                    foreach (var component in obj.components.ToArray())
-                    {
-                        if (component == null || !obj.activeSelf) continue;
-                        if (method == "Start" && !component.started)
-                        {
-                            component.started = true;
-                            Call(component, method);
-                        }
-                        else if (method == "Update" && component.started)
-                        {
-                            Call(component, method);
-                        }
-                    }
-                }
+                if (component.started) continue;
+                component.started = true;
+                Call(component, "Start");
+            }
+            foreach (var component in Live())
+            {
+                if (component.started) Call(component, "Update");
             }
             Time.frameCount++;
             foreach (var timed in timedDestroys.ToArray())
@@ -53,6 +44,18 @@ namespace UnityEngine
                 {
                     timedDestroys.Remove(timed);
                     Object.Destroy(timed.obj);
+                }
+            }
+        }
+
+        // Checked again as each is reached, since a script may destroy or hide another.
+        static IEnumerable<Component> Live()
+        {
+            foreach (var obj in objects.ToArray())
+            {
+                foreach (var component in obj.components.ToArray())
+                {
+                    if (component != null && obj.activeSelf) yield return component;
                 }
             }
         }
@@ -88,14 +91,12 @@ namespace UnityEngine
             Engine.DestroyLater(obj, t);
         }
 
-        public static T FindObjectOfType<T>() where T : Object
+        public static T FindObjectOfType<T>() where T : Component
         {
             foreach (var obj in Engine.objects)
             {
-                foreach (var component in obj.components)
-                {
-                    if (component is T found && found != null) return found;
-                }
+                var found = obj.GetComponent<T>();
+                if (found != null) return found;
             }
             return null;
         }
@@ -188,11 +189,7 @@ namespace UnityEngine
 
         public Transform transform => gameObject.transform;
 
-        public override string name
-        {
-            get => gameObject.name;
-            set => gameObject.name = value;
-        }
+        public override string name => gameObject.name;
 
         public override string ToString()
         {

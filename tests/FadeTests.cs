@@ -1,8 +1,5 @@
-using System;
-using System.IO;
-using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using static Play;
 
 // The scripts share static state (the running scene, the managers), so no test runs beside another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -12,16 +9,11 @@ public class FadeTests
     [Fact]
     public void LoadLevelLoadsTheSceneOnceAfterItsInterval()
     {
-        Engine.NewScene();
-        var fade = new GameObject("FadeManager").AddComponent<FadeManager>();
-        fade.fadeImage = new GameObject("Fade").AddComponent<Image>();
-        var output = new StringWriter();
-        Console.SetOut(output);
-
-        fade.LoadLevel("room1", 1.5f);
-        for (int i = 0; i < 89; i++) Engine.RunFrame();
-        Assert.DoesNotContain("scene loaded: room1", output.ToString());
-        for (int i = 0; i < 60; i++) Engine.RunFrame();
-        Assert.Single(output.ToString().Split(Environment.NewLine), line => line == "scene loaded: room1");
+        var scene = Start("title");
+        FadeManager.Instance.LoadLevel("room1", 1.5f);
+        scene.Run("wait 1.48");
+        Assert.Empty(Printed());
+        scene.Run("wait 1");
+        Assert.Equal(new[] { "scene loaded: room1" }, Printed());
     }
 }
