@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using UnityEngine;
+using Xunit;
+
+// The scripts share static state (the running scene, the managers), so no test runs beside another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Builds a scene as the example does and reads what it printed.</summary>
 static class Play

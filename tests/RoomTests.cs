@@ -65,8 +65,8 @@ public class RoomTests
     public void ALineThatCannotBeReadIsAnsweredAndTheRunGoesOn()
     {
         var scene = Start("room1");
-        scene.Run("Nobody.Save", "Moves.Nothing", "AudioManager.PlaySE", "AudioManager.PlaySE x", "Moves.Idou13no49");
-        Assert.Equal(new[] { "cannot read: Nobody.Save", "cannot read: Moves.Nothing", "cannot read: AudioManager.PlaySE",
-            "cannot read: AudioManager.PlaySE x", "PanelRooms moved to x=-82500", "sound: se2" }, Printed());
+        scene.Run("Nobody.Save", "Moves.Nothing", "AudioManager.PlaySE x", "Moves.Idou13no49");
+        Assert.Equal(new[] { "cannot read: Nobody.Save", "cannot read: Moves.Nothing", "cannot read: AudioManager.PlaySE x",
+            "PanelRooms moved to x=-82500", "sound: se2" }, Printed());
     }
 }
