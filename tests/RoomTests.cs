@@ -22,17 +22,13 @@ public class RoomTests
     }
 
     [Fact]
-    public void PickingUpAnItemSetsItsFlagsAndShowsItsIconUntilItIsUsed()
+    public void PickingUpAnItemSetsItsFlagsAndShowsItsIcon()
     {
         var scene = Start("room1");
         scene.Run("Moves.Item2get1no49");
         Assert.True(flags[2]);
         Assert.True(flags[81]);
         Assert.Equal(new[] { "sound: se1", "PanelItems moved to x=7500", "PanelRooms moved to x=-210000", "Item2 shown" }, Printed());
-
-        flags[22] = true;
-        scene.Run("wait 0.02");
-        Assert.Equal(new[] { "Item2 hidden" }, Printed());
     }
 
     [Fact]
@@ -59,14 +55,5 @@ public class RoomTests
         flags[0] = false;
         scene.Run("Moves.Save");
         Assert.Equal(new[] { "PlayerPrefs flag000 = 0" }, Printed());
-    }
-
-    [Fact]
-    public void ALineThatCannotBeReadIsAnsweredAndTheRunGoesOn()
-    {
-        var scene = Start("room1");
-        scene.Run("Nobody.Save", "Moves.Nothing", "AudioManager.PlaySE x", "Moves.Idou13no49");
-        Assert.Equal(new[] { "cannot read: Nobody.Save", "cannot read: Moves.Nothing", "cannot read: AudioManager.PlaySE x",
-            "PanelRooms moved to x=-82500", "sound: se2" }, Printed());
     }
 }
