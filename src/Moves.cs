@@ -111,13 +111,13 @@ public class Moves : MonoBehaviour {
     public void Idou04no49()
     {
         // If flag 108 is false, this does nothing and plays no sound, whatever flag 109 holds.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[108] && SingletonMonoBehaviour<FlagManager>.Instance.flags[109]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[108] && SingletonMonoBehaviour<FlagManager>.Instance.flags[109])
         {
             STAGE004();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[108] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[109]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[108] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[109])
         {
             STAGE003();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
@@ -131,7 +131,7 @@ public class Moves : MonoBehaviour {
     {
         // This runs once. It sets flag 110, so a second call fails the test and does nothing. It
         // also sets flag 111.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[109] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[110]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[109] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[110])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[110] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[111] = true;
@@ -167,13 +167,13 @@ public class Moves : MonoBehaviour {
     {
         // Nothing happens unless flag 112 is set, which Item10use1no49 sets. Flag 78 then picks
         // stage 14 over stage 13.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[112] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[112] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
             STAGE014();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[112] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[78]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[112] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[78])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
             STAGE013();
@@ -270,17 +270,17 @@ public class Moves : MonoBehaviour {
     public void Idou14no49()
     {
         // If flag 116 is false and flag 117 is true, no branch matches and the view does not move.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && SingletonMonoBehaviour<FlagManager>.Instance.flags[117]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE035();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE034();
             return;
         }
-        else if ((!SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117]))
+        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE033();
             return;
@@ -328,17 +328,17 @@ public class Moves : MonoBehaviour {
     {
         // If flag 110 is false and flag 123 is true, nothing happens. Flag 123 comes from
         // Item7use1no49.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && SingletonMonoBehaviour<FlagManager>.Instance.flags[123]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE037();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE036();
             return;
         }
-        else if ((!SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123]))
+        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE028();
             return;
@@ -403,17 +403,17 @@ public class Moves : MonoBehaviour {
     public void Idou21no49()
     {
         // If flag 130 is false and flag 79 is true, nothing happens.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && SingletonMonoBehaviour<FlagManager>.Instance.flags[79]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE057();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE056();
             return;
         }
-        else if ((!SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79]))
+        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE052();
             return;
@@ -496,13 +496,13 @@ public class Moves : MonoBehaviour {
     public void Idou27no49()
     {
         // Without flag 133 nothing happens. Flag 82 then picks stage 99 over stage 98.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[133] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[133] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
             STAGE099();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[133] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[82]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[133] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
             STAGE098();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
@@ -531,17 +531,17 @@ public class Moves : MonoBehaviour {
     {
         // If flag 88 is false and flag 125 is true, no branch matches and the view stays where it
         // is.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && SingletonMonoBehaviour<FlagManager>.Instance.flags[125]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE103();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE102();
             return;
         }
-        else if ((!SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125]))
+        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE101();
             return;
@@ -554,13 +554,13 @@ public class Moves : MonoBehaviour {
     {
         // Without flag 134, which Item1use4no49 sets, nothing happens. Flag 135 comes from
         // Item2use3no49.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[134] && SingletonMonoBehaviour<FlagManager>.Instance.flags[135]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[134] && SingletonMonoBehaviour<FlagManager>.Instance.flags[135])
         {
             STAGE106();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[134] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[135]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[134] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[135])
         {
             STAGE105();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
@@ -639,7 +639,7 @@ public class Moves : MonoBehaviour {
     {
         // A successful use consumes the item. It clears flag 11, sets flag 21 and hides Waku1, so
         // a repeat tap fails the test and does nothing.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             SingletonMonoBehaviour<FlagManager>.Instance.flags[108] = true;
@@ -662,7 +662,7 @@ public class Moves : MonoBehaviour {
             STAGE058();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78] && SingletonMonoBehaviour<FlagManager>.Instance.flags[79] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[115]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78] && SingletonMonoBehaviour<FlagManager>.Instance.flags[79] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[115])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[21] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[115] = true;
@@ -687,7 +687,7 @@ public class Moves : MonoBehaviour {
             STAGE042();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[128]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[78] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[128])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[21] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[128] = true;
@@ -704,7 +704,7 @@ public class Moves : MonoBehaviour {
     public void Item1use4no49()
     {
         // Flag 134 guards against a second use. A consumed item also fails the flag 11 test.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[134]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[11] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[134])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             SingletonMonoBehaviour<FlagManager>.Instance.flags[134] = true;
@@ -743,7 +743,7 @@ public class Moves : MonoBehaviour {
     {
         // Item2use3no49 has the same condition as this method, so whichever button is wired in the
         // current room decides whether flag 109 or flag 135 is set.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[109] = true;
@@ -761,7 +761,7 @@ public class Moves : MonoBehaviour {
     public void Item2use2no49()
     {
         // This requires that item 2's second pickup (flag 82) has not happened yet.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[82]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[133] = true;
@@ -778,7 +778,7 @@ public class Moves : MonoBehaviour {
     // item 2 use3 move
     public void Item2use3no49()
     {
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[12] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[135] = true;
@@ -842,7 +842,7 @@ public class Moves : MonoBehaviour {
     public void Item3use1no49()
     {
         // Both pickups (flags 83 and 84) are required before item 3 can be used.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[13] && SingletonMonoBehaviour<FlagManager>.Instance.flags[83] && SingletonMonoBehaviour<FlagManager>.Instance.flags[84]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[13] && SingletonMonoBehaviour<FlagManager>.Instance.flags[83] && SingletonMonoBehaviour<FlagManager>.Instance.flags[84])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[105] = true;
@@ -861,7 +861,7 @@ public class Moves : MonoBehaviour {
     {
         // This does not consume item 3. Flag 13 stays set and only flag 105 is cleared, so
         // Item3use1no49 cannot be repeated to set it again.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[13] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[13] && SingletonMonoBehaviour<FlagManager>.Instance.flags[80] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[105] = false;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
@@ -900,7 +900,7 @@ public class Moves : MonoBehaviour {
         // The first branch handles item 4 and the second handles item 5. Both hand off to the item
         // 10 views ITEM10_3 and ITEM10_4, which Item10use1no49 and Item10use2no49 test through
         // flags 106 and 107.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[85]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[85])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[106] = true;
@@ -911,7 +911,7 @@ public class Moves : MonoBehaviour {
             ITEM10_3();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[107] = true;
@@ -930,7 +930,7 @@ public class Moves : MonoBehaviour {
     {
         // Flag 105 decides between stage 46 (setting flag 109) and stage 45 (setting flag 110).
         // Both branches clear flag 14.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[109] = true;
@@ -941,7 +941,7 @@ public class Moves : MonoBehaviour {
             STAGE046();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[105]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[105])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[110] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[24] = true;
@@ -980,7 +980,7 @@ public class Moves : MonoBehaviour {
     public void Item5use1no03()
     {
         // This changes no flags, so it can be repeated freely.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[83]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[83])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(19);
             STAGE044();
@@ -993,7 +993,7 @@ public class Moves : MonoBehaviour {
     public void Item5use2no48()
     {
         // This clears flag 105, which Item3use2no02 and Item9use1no49 both require.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[105] = false;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[137] = true;
@@ -1031,7 +1031,7 @@ public class Moves : MonoBehaviour {
     // item 6 use move
     public void Item6use1no49()
     {
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[87]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[87])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[129] = true;
@@ -1049,7 +1049,7 @@ public class Moves : MonoBehaviour {
     public void Item6use2no48()
     {
         // Flag 87 must still be false. Otherwise Item6use3no48 is the one that succeeds.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[87]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[87])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[107] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[26] = true;
@@ -1065,7 +1065,7 @@ public class Moves : MonoBehaviour {
     // item 6 use3 move
     public void Item6use3no48()
     {
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86] && SingletonMonoBehaviour<FlagManager>.Instance.flags[87]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[16] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86] && SingletonMonoBehaviour<FlagManager>.Instance.flags[87])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[108] = true;
@@ -1122,7 +1122,7 @@ public class Moves : MonoBehaviour {
     {
         // Flag 104 is the toggle from Idou01no49 and Idou02no49. The use is refused while it is
         // true. This does not consume item 7, and a failed attempt plays sound 36.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[17] && SingletonMonoBehaviour<FlagManager>.Instance.flags[88]) && !SingletonMonoBehaviour<FlagManager>.Instance.flags[104])
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[17] && SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[104])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[123] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(24);
@@ -1138,7 +1138,7 @@ public class Moves : MonoBehaviour {
     {
         // This consumes item 7. It sets flag 27, clears flag 17 and hides Waku7, and it also sets
         // flag 132.
-        if (((SingletonMonoBehaviour<FlagManager>.Instance.flags[17] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89])))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[17] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[27] = true;
@@ -1195,7 +1195,7 @@ public class Moves : MonoBehaviour {
     {
         // Neither item 8 use consumes the item. They can be repeated, and only this one sets flag
         // 113.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[18] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[18] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[113] = true;
@@ -1209,7 +1209,7 @@ public class Moves : MonoBehaviour {
     // item 8 use2 move
     public void Item8use2no49()
     {
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[18] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[18] && SingletonMonoBehaviour<FlagManager>.Instance.flags[89])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(8);
             STAGE069();
@@ -1260,7 +1260,7 @@ public class Moves : MonoBehaviour {
     {
         // Both branches need flags 19, 90 and 105. Flag 110 then picks stage 68 (setting flag 127)
         // or stage 66 with no flag change.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[90] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105] && SingletonMonoBehaviour<FlagManager>.Instance.flags[110]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[90] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105] && SingletonMonoBehaviour<FlagManager>.Instance.flags[110])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[127] = true;
@@ -1268,7 +1268,7 @@ public class Moves : MonoBehaviour {
             STAGE068();
             return;
         }
-        else if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[90] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[110]))
+        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[90] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[110])
         {
 
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(6);
@@ -1283,7 +1283,7 @@ public class Moves : MonoBehaviour {
     {
         // Flag 93 must be false. If it is set, Item9use3no48 applies instead. A successful use
         // also sets flag 125, which locks out Idou16no49's first-time path.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[92] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[93]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[92] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[93])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[29] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[19] = false;
@@ -1300,7 +1300,7 @@ public class Moves : MonoBehaviour {
     public void Item9use3no48()
     {
         // This leaves item 9 held and sets flag 138.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[93]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[93])
         {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[138] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(34);
@@ -1337,7 +1337,7 @@ public class Moves : MonoBehaviour {
     {
         // Flag 106 must be set and flag 107 clear, so item 4 was handed in through ITEM10_3 and
         // item 5 was not.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[20] && SingletonMonoBehaviour<FlagManager>.Instance.flags[91] && SingletonMonoBehaviour<FlagManager>.Instance.flags[106] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[107]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[20] && SingletonMonoBehaviour<FlagManager>.Instance.flags[91] && SingletonMonoBehaviour<FlagManager>.Instance.flags[106] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[107])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[112] = true;
@@ -1353,7 +1353,7 @@ public class Moves : MonoBehaviour {
     {
         // Only flag 107 is checked here, so this wins whenever item 5 or item 6 has been handed
         // in, whatever flag 106 holds.
-        if ((SingletonMonoBehaviour<FlagManager>.Instance.flags[20] && SingletonMonoBehaviour<FlagManager>.Instance.flags[91] && SingletonMonoBehaviour<FlagManager>.Instance.flags[107]))
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[20] && SingletonMonoBehaviour<FlagManager>.Instance.flags[91] && SingletonMonoBehaviour<FlagManager>.Instance.flags[107])
         {
 
             SingletonMonoBehaviour<FlagManager>.Instance.flags[132] = true;
