@@ -69,8 +69,6 @@ public class Moves : MonoBehaviour {
         }
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(7);
         STAGE073();
-        return;
-
     }
 
     // Idou01 move
@@ -81,7 +79,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<FlagManager>.Instance.flags[104] = true;
         ITEM7_2();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(11);
-        return;
     }
 
     // Idou02 move
@@ -90,7 +87,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<FlagManager>.Instance.flags[104] = false;
         ITEM7_1();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(12);
-        return;
     }
 
     // Idou03 move
@@ -104,7 +100,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         ITEM9_2();
-        return;
     }
 
     // Idou04 move
@@ -115,15 +110,12 @@ public class Moves : MonoBehaviour {
         {
             STAGE004();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[108] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[109])
         {
             STAGE003();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
-            return;
         }
-        return;
     }
 
     // Idou05 move
@@ -137,29 +129,23 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[111] = true;
             STAGE007();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(16);
-            return;
         }
-        return;
     }
 
     // Idou06 move
     public void Idou06no49()
     {
-        // The two branches cover every value of flag 112, so the final return is never reached.
-        // Both branches play sound 19.
+        // Both branches play sound 19; flag 112 only picks the stage.
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[112])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(19);
             STAGE012();
-            return;
         }
-        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[112])
+        else
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(19);
             STAGE011();
-            return;
         }
-        return;
     }
 
     // Idou07 move
@@ -171,15 +157,12 @@ public class Moves : MonoBehaviour {
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
             STAGE014();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[112] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[78])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
             STAGE013();
-            return;
         }
-        return;
     }
 
     // Idou08 move
@@ -193,7 +176,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE015();
-        return;
     }
 
     // Idou09 move
@@ -208,7 +190,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE015();
-        return;
     }
 
     // Idou10 move
@@ -222,7 +203,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE024();
-        return;
     }
 
     // Idou11 move
@@ -236,7 +216,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE005();
-        return;
     }
 
     // Idou12 move
@@ -252,8 +231,6 @@ public class Moves : MonoBehaviour {
         }
         STAGE030();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(21);
-        return;
-
     }
 
     // Idou13 move
@@ -263,7 +240,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<FlagManager>.Instance.flags[116] = true;
         STAGE034();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(2);
-        return;
     }
 
     // Idou14 move
@@ -273,19 +249,15 @@ public class Moves : MonoBehaviour {
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE035();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE034();
-            return;
         }
         else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[116] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[117])
         {
             STAGE033();
-            return;
         }
-        return;
     }
 
     // Idou15 move
@@ -299,7 +271,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE039();
-        return;
     }
 
     // Idou16 move
@@ -314,12 +285,10 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[126] = true;
             STAGE041();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(27);
-            return;
         }
-        else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
+        else
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(6);
-            return;
         }
     }
 
@@ -331,19 +300,15 @@ public class Moves : MonoBehaviour {
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE037();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE036();
-            return;
         }
         else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[110] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[123])
         {
             STAGE028();
-            return;
         }
-        return;
     }
 
     // Idou18 move
@@ -359,25 +324,20 @@ public class Moves : MonoBehaviour {
         }
         STAGE050();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(29);
-        return;
     }
 
     // Idou19 move
     public void Idou19no49()
     {
-        // The two branches cover every value of flag 129, so the trailing return is unreachable.
         // Flag 129 is set by Item6use1no49 and Item7get3no48.
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[129])
         {
             STAGE054();
-            return;
         }
-        else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[129])
+        else
         {
             STAGE053();
-            return;
         }
-        return;
     }
 
     // Idou20 move
@@ -396,7 +356,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(5);
-        return;
     }
 
     // Idou21 move
@@ -406,19 +365,15 @@ public class Moves : MonoBehaviour {
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE057();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE056();
-            return;
         }
         else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[130] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[79])
         {
             STAGE052();
-            return;
         }
-        return;
     }
 
     // Idou22 move
@@ -432,7 +387,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE076();
-        return;
     }
 
     // Idou23 move
@@ -446,7 +400,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE083();
-        return;
     }
 
     // Idou24 move
@@ -460,7 +413,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE079();
-        return;
     }
 
     // Idou25 move
@@ -474,7 +426,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE088();
-        return;
     }
 
     // Idou26 move
@@ -489,7 +440,6 @@ public class Moves : MonoBehaviour {
         }
         STAGE092();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(33);
-        return;
     }
 
     // Idou27 move
@@ -500,15 +450,12 @@ public class Moves : MonoBehaviour {
         {
             STAGE099();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[133] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[82])
         {
             STAGE098();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(17);
-            return;
         }
-        return;
     }
 
     // Idou28 move
@@ -523,7 +470,6 @@ public class Moves : MonoBehaviour {
         }
         STAGE096();
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(34);
-        return;
     }
 
     // Idou29 move
@@ -534,19 +480,15 @@ public class Moves : MonoBehaviour {
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE103();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE102();
-            return;
         }
         else if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[88] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[125])
         {
             STAGE101();
-            return;
         }
-        return;
     }
 
     // Idou30 move
@@ -558,15 +500,12 @@ public class Moves : MonoBehaviour {
         {
             STAGE106();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[134] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[135])
         {
             STAGE105();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
-            return;
         }
-        return;
     }
 
     // Idou31 move
@@ -580,7 +519,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE045();
-        return;
     }
 
     // Idou32 move
@@ -593,7 +531,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         STAGE070();
-        return;
     }
 
     // item 1 get move
@@ -606,7 +543,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM1_1();
         STAGE014();
-        return;
     }
 
     // item 1 get move
@@ -619,7 +555,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM1_3();
         STAGE023();
-        return;
     }
 
     // item 1 get move
@@ -631,7 +566,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM1_2();
         STAGE057();
-        return;
     }
 
     // item 1 use move
@@ -646,9 +580,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[21] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[11] = false;
             Waku1.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 1 use2 move
@@ -673,7 +605,6 @@ public class Moves : MonoBehaviour {
         }
         // Any state that fails both checks plays sound 28.
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(28);
-        return;
     }
 
     // item 1 use3 move
@@ -697,7 +628,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(28);
-        return;
     }
 
     // item 1 use4 move
@@ -711,9 +641,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[21] = true;
             SingletonMonoBehaviour<FlagManager>.Instance.flags[11] = false;
             Waku1.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 2 get move
@@ -724,7 +652,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM2_1();
         STAGE085();
-        return;
     }
 
     // item 2 get move
@@ -735,7 +662,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM2_2();
         STAGE099();
-        return;
     }
 
     // item 2 use move
@@ -752,9 +678,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
             Waku2.SetActive(false);
             STAGE004();
-            return;
         }
-        return;
     }
 
     // item 2 use2 move
@@ -770,9 +694,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             STAGE093();
             Waku2.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 2 use3 move
@@ -787,9 +709,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
             STAGE106();
             Waku2.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 3 get move
@@ -812,7 +732,6 @@ public class Moves : MonoBehaviour {
             ITEM3_1();
             STAGE080();
         }
-        return;
     }
 
     // item 3 get move
@@ -835,7 +754,6 @@ public class Moves : MonoBehaviour {
             ITEM3_1();
             STAGE097();
         }
-        return;
     }
 
     // item 3 use move
@@ -851,9 +769,7 @@ public class Moves : MonoBehaviour {
             Waku3.SetActive(false);
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
             ITEM9_3();
-            return;
         }
-        return;
     }
 
     // item 3 use move
@@ -866,9 +782,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[105] = false;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
             STAGE020();
-            return;
         }
-        return;
     }
 
     // item 4 get move
@@ -880,7 +794,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<FlagManager>.Instance.flags[24] = false;
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM10_2();
-        return;
     }
 
     // item 4 get move
@@ -891,7 +804,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM4_1();
         STAGE031();
-        return;
     }
 
     // item 4 use move
@@ -909,7 +821,6 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[14] = false;
             Waku4.SetActive(false);
             ITEM10_3();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[15] && SingletonMonoBehaviour<FlagManager>.Instance.flags[86])
         {
@@ -920,9 +831,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[15] = false;
             Waku5.SetActive(false);
             ITEM10_4();
-            return;
         }
-        return;
     }
 
     // item 4 use2 move
@@ -939,7 +848,6 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
             Waku4.SetActive(false);
             STAGE046();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[14] && SingletonMonoBehaviour<FlagManager>.Instance.flags[81] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[105])
         {
@@ -949,9 +857,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
             Waku4.SetActive(false);
             STAGE045();
-            return;
         }
-        return;
     }
 
     // item5 get move
@@ -962,7 +868,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<FlagManager>.Instance.flags[25] = false;
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM10_2();
-        return;
     }
 
     // item 5 get move
@@ -973,7 +878,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM5_1();
         STAGE051();
-        return;
     }
 
     // item 5 use move
@@ -984,9 +888,7 @@ public class Moves : MonoBehaviour {
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(19);
             STAGE044();
-            return;
         }
-        return;
     }
 
     // item 5 use2 move
@@ -999,10 +901,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[137] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(32);
             STAGE093();
-
-            return;
         }
-        return;
     }
 
     // item 6 get move
@@ -1013,7 +912,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE047();
         ITEM6_1();
-        return;
     }
 
     // item 6 get move
@@ -1025,7 +923,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         ITEM6_1();
         STAGE055();
-        return;
     }
 
     // item 6 use move
@@ -1040,9 +937,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(14);
             Waku6.SetActive(false);
             STAGE054();
-            return;
         }
-        return;
     }
 
     // item 6 use2 move
@@ -1057,9 +952,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(10);
             STAGE006();
             Waku6.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 6 use3 move
@@ -1074,9 +967,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(18);
             STAGE018();
             Waku6.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 7 get move
@@ -1087,7 +978,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE102();
         ITEM7_1();
-        return;
     }
 
     // item 7 get move
@@ -1098,7 +988,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE052();
         ITEM7_1();
-        return;
     }
 
     // item 7 get move
@@ -1112,9 +1001,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[129] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
             ITEM7_1();
-            return;
         }
-        return;
     }
 
     // item 7 use move
@@ -1130,7 +1017,6 @@ public class Moves : MonoBehaviour {
             return;
         }
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(36);
-        return;
     }
 
     // item 7 use2 move
@@ -1148,9 +1034,7 @@ public class Moves : MonoBehaviour {
             STAGE066();
 
             Waku7.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 8 get move
@@ -1161,7 +1045,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE090();
         ITEM8_1();
-        return;
     }
 
     // item 8 get move
@@ -1172,7 +1055,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE029();
         ITEM8_2();
-        return;
     }
 
     // item 8 get move
@@ -1185,9 +1067,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[130] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
             ITEM8_1();
-            return;
         }
-        return;
     }
 
     // item 8 use move
@@ -1201,9 +1081,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[113] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(8);
             STAGE067();
-            return;
         }
-        return;
     }
 
     // item 8 use2 move
@@ -1213,9 +1091,7 @@ public class Moves : MonoBehaviour {
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(8);
             STAGE069();
-            return;
         }
-        return;
     }
 
     // item 9 get move
@@ -1226,7 +1102,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE078();
         ITEM9_1();
-        return;
     }
 
     // item 9 get move
@@ -1237,7 +1112,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE048();
         ITEM9_1();
-        return;
     }
 
     // item 9 get move
@@ -1250,9 +1124,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[128] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
             ITEM9_1();
-            return;
         }
-        return;
     }
 
     // item 9 use move
@@ -1266,16 +1138,13 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[127] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(6);
             STAGE068();
-            return;
         }
         else if (SingletonMonoBehaviour<FlagManager>.Instance.flags[19] && SingletonMonoBehaviour<FlagManager>.Instance.flags[90] && SingletonMonoBehaviour<FlagManager>.Instance.flags[105] && !SingletonMonoBehaviour<FlagManager>.Instance.flags[110])
         {
 
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(6);
             STAGE066();
-            return;
         }
-        return;
     }
 
     // item 9 use2 move
@@ -1291,9 +1160,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(18);
 
             Waku9.SetActive(false);
-            return;
         }
-        return;
     }
 
     // item 9 use3 move
@@ -1305,9 +1172,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[138] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(34);
             STAGE101();
-            return;
         }
-        return;
     }
 
     // item 10 get move
@@ -1318,7 +1183,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE026();
         ITEM10_1();
-        return;
     }
 
     // item 10 get move
@@ -1329,7 +1193,6 @@ public class Moves : MonoBehaviour {
         SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(1);
         STAGE107();
         ITEM10_2();
-        return;
     }
 
     // item 10 use move
@@ -1343,9 +1206,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[112] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(20);
             STAGE012();
-            return;
         }
-        return;
     }
 
     // item 10 use move
@@ -1359,10 +1220,7 @@ public class Moves : MonoBehaviour {
             SingletonMonoBehaviour<FlagManager>.Instance.flags[132] = true;
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(20);
             STAGE071();
-
-            return;
         }
-        return;
     }
 
         //game ending
