@@ -30,11 +30,11 @@ public class No49box2Answer : MonoBehaviour {
 	int[] buttonNumber = new int[5];
 
 	void Start () {
-		buttonNumber[0]=0;
-		buttonNumber[1]=0;
-		buttonNumber[2]=0;
-		buttonNumber[3]=0;
-		buttonNumber[4]=0;
+		buttonNumber[0]=NUMBER0;
+		buttonNumber[1]=NUMBER0;
+		buttonNumber[2]=NUMBER0;
+		buttonNumber[3]=NUMBER0;
+		buttonNumber[4]=NUMBER0;
 
 	}
 
@@ -72,8 +72,8 @@ public class No49box2Answer : MonoBehaviour {
 	void ChangeButtonNumber(int buttonNo){
 		buttonNumber[buttonNo]++;
 
-		if(buttonNumber[buttonNo] > 9){
-			buttonNumber[buttonNo] = 0;
+		if(buttonNumber[buttonNo] > NUMBER9){
+			buttonNumber[buttonNo] = NUMBER0;
 		}			
 
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];		
@@ -82,7 +82,7 @@ public class No49box2Answer : MonoBehaviour {
 	public void AnswerButton(){
 		// All five digits must match and flag 127 must be true; a right code without the flag
 		// still plays the miss sound.
-		if (buttonNumber [0] == 6 && buttonNumber [1] == 3 && buttonNumber [2] == 8 && buttonNumber [3] == 7 && buttonNumber [4] == 5 && FlagManager.Instance.flags [127]) {
+		if (buttonNumber [0] == NUMBER6 && buttonNumber [1] == NUMBER3 && buttonNumber [2] == NUMBER8 && buttonNumber [3] == NUMBER7 && buttonNumber [4] == NUMBER5 && FlagManager.Instance.flags [127]) {
 			AudioManager.Instance.PlaySE(4);//success
 			// Flag 124 is set before moving so other scripts see the box as solved once the view
 			// changes.

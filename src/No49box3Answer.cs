@@ -29,10 +29,10 @@ public class No49box3Answer : MonoBehaviour {
 	int[] buttonNumber = new int[4];
 
 	void Start () {
-		buttonNumber[0]=0;
-		buttonNumber[1]=0;
-		buttonNumber[2]=0;
-		buttonNumber[3]=0;
+		buttonNumber[0]=NUMBER0;
+		buttonNumber[1]=NUMBER0;
+		buttonNumber[2]=NUMBER0;
+		buttonNumber[3]=NUMBER0;
 	}
 
 	public void PushBotton1(){
@@ -57,8 +57,8 @@ public class No49box3Answer : MonoBehaviour {
 	void ChangeButtonNumber(int buttonNo){
 		buttonNumber[buttonNo]++;
 
-		if(buttonNumber[buttonNo] > 9){
-			buttonNumber[buttonNo] = 0;
+		if(buttonNumber[buttonNo] > NUMBER9){
+			buttonNumber[buttonNo] = NUMBER0;
 		}			
 
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];		
@@ -67,7 +67,7 @@ public class No49box3Answer : MonoBehaviour {
 	public void AnswerButton(){
 		// Success depends only on the four digits; no progress flag is written here, so solving it
 		// again repeats the move.
-		if (buttonNumber [0] == 5 && buttonNumber [1] == 4 && buttonNumber [2] == 9 && buttonNumber [3] == 7) {
+		if (buttonNumber [0] == NUMBER5 && buttonNumber [1] == NUMBER4 && buttonNumber [2] == NUMBER9 && buttonNumber [3] == NUMBER7) {
 			AudioManager.Instance.PlaySE(4);//success
 			STAGE046 ();
 		} else {

@@ -29,10 +29,10 @@ public class No49box4Answer : MonoBehaviour {
 	int[] buttonNumber = new int[4];
 
 	void Start () {
-		buttonNumber[0]=0;
-		buttonNumber[1]=0;
-		buttonNumber[2]=0;
-		buttonNumber[3]=0;		
+		buttonNumber[0]=NUMBER0;
+		buttonNumber[1]=NUMBER0;
+		buttonNumber[2]=NUMBER0;
+		buttonNumber[3]=NUMBER0;		
 	}
 
 	void Update () {
@@ -64,8 +64,8 @@ public class No49box4Answer : MonoBehaviour {
 	void ChangeButtonNumber(int buttonNo){
 		buttonNumber[buttonNo]++;
 
-		if(buttonNumber[buttonNo] > 9){
-			buttonNumber[buttonNo] = 0;
+		if(buttonNumber[buttonNo] > NUMBER9){
+			buttonNumber[buttonNo] = NUMBER0;
 		}			
 
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];		
@@ -73,7 +73,7 @@ public class No49box4Answer : MonoBehaviour {
 
 	public void AnswerButton(){
 		// The digits alone are not enough; flag 132 must already be true or the miss sound plays.
-		if (buttonNumber [0] == 4 && buttonNumber [1] == 9 && buttonNumber [2] == 5 && buttonNumber [3] == 8 && FlagManager.Instance.flags [132]) {
+		if (buttonNumber [0] == NUMBER4 && buttonNumber [1] == NUMBER9 && buttonNumber [2] == NUMBER5 && buttonNumber [3] == NUMBER8 && FlagManager.Instance.flags [132]) {
 			AudioManager.Instance.PlaySE(4);//success
 			STAGE077 ();
 		} else {

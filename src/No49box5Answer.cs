@@ -24,22 +24,22 @@ public class No49box5Answer : MonoBehaviour {
 	int[] buttonNumber = new int[16];
 
 	void Start () {
-		buttonNumber[0]=0;
-		buttonNumber[1]=0;
-		buttonNumber[2]=0;
-		buttonNumber[3]=0;
-		buttonNumber[4]=0;
-		buttonNumber[5]=0;
-		buttonNumber[6]=0;
-		buttonNumber[7]=0;
-		buttonNumber[8]=0;
-		buttonNumber[9]=0;
-		buttonNumber[10]=0;
-		buttonNumber[11]=0;
-		buttonNumber[12]=0;
-		buttonNumber[13]=0;
-		buttonNumber[14]=0;
-		buttonNumber[15]=0;
+		buttonNumber[0]=NUMBER0;
+		buttonNumber[1]=NUMBER0;
+		buttonNumber[2]=NUMBER0;
+		buttonNumber[3]=NUMBER0;
+		buttonNumber[4]=NUMBER0;
+		buttonNumber[5]=NUMBER0;
+		buttonNumber[6]=NUMBER0;
+		buttonNumber[7]=NUMBER0;
+		buttonNumber[8]=NUMBER0;
+		buttonNumber[9]=NUMBER0;
+		buttonNumber[10]=NUMBER0;
+		buttonNumber[11]=NUMBER0;
+		buttonNumber[12]=NUMBER0;
+		buttonNumber[13]=NUMBER0;
+		buttonNumber[14]=NUMBER0;
+		buttonNumber[15]=NUMBER0;
 
 	}
 
@@ -119,8 +119,8 @@ public class No49box5Answer : MonoBehaviour {
 	void ChangeButtonNumber(int buttonNo){
 		buttonNumber[buttonNo]++;
 
-		if(buttonNumber[buttonNo] > 1){
-			buttonNumber[buttonNo] = 0;
+		if(buttonNumber[buttonNo] > NUMBER1){
+			buttonNumber[buttonNo] = NUMBER0;
 		}			
 
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];		
@@ -129,8 +129,8 @@ public class No49box5Answer : MonoBehaviour {
 	public void AnswerButton(){
 		// Every tile is checked against a fixed on/off pattern; all start off, so any tile that
 		// must be on needs an odd number of presses.
-		if (buttonNumber [0] == 0 && buttonNumber [1] == 1 && buttonNumber [2] == 0 && buttonNumber [3] == 1 && buttonNumber [4] == 0 && buttonNumber [5] == 0 && buttonNumber [6] == 1 && buttonNumber [7] == 0
-			&& buttonNumber [8] == 1 && buttonNumber [9] == 1 && buttonNumber [10] == 0 && buttonNumber [11] == 0 && buttonNumber [12] == 0 && buttonNumber [13] == 1 && buttonNumber [14] == 1 && buttonNumber [15] == 1) {
+		if (buttonNumber [0] == NUMBER0 && buttonNumber [1] == NUMBER1 && buttonNumber [2] == NUMBER0 && buttonNumber [3] == NUMBER1 && buttonNumber [4] == NUMBER0 && buttonNumber [5] == NUMBER0 && buttonNumber [6] == NUMBER1 && buttonNumber [7] == NUMBER0
+			&& buttonNumber [8] == NUMBER1 && buttonNumber [9] == NUMBER1 && buttonNumber [10] == NUMBER0 && buttonNumber [11] == NUMBER0 && buttonNumber [12] == NUMBER0 && buttonNumber [13] == NUMBER1 && buttonNumber [14] == NUMBER1 && buttonNumber [15] == NUMBER1) {
 			AudioManager.Instance.PlaySE(4);//success
 			STAGE084 ();
 		} else {

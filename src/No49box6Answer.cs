@@ -21,13 +21,13 @@ public class No49box6Answer : MonoBehaviour {
 	int[] buttonNumber = new int[7];
 
 	void Start () {
-		buttonNumber[0]=0;
-		buttonNumber[1]=0;
-		buttonNumber[2]=0;
-		buttonNumber[3]=0;
-		buttonNumber[4]=0;
-		buttonNumber[5]=0;
-		buttonNumber[6]=0;
+		buttonNumber[0]=NUMBER0;
+		buttonNumber[1]=NUMBER0;
+		buttonNumber[2]=NUMBER0;
+		buttonNumber[3]=NUMBER0;
+		buttonNumber[4]=NUMBER0;
+		buttonNumber[5]=NUMBER0;
+		buttonNumber[6]=NUMBER0;
 	}
 
 	void Update () {
@@ -72,8 +72,8 @@ public class No49box6Answer : MonoBehaviour {
 	void ChangeButtonNumber(int buttonNo){
 		buttonNumber[buttonNo]++;
 
-		if(buttonNumber[buttonNo] > 1){
-			buttonNumber[buttonNo] = 0;
+		if(buttonNumber[buttonNo] > NUMBER1){
+			buttonNumber[buttonNo] = NUMBER0;
 		}			
 
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];		
@@ -81,7 +81,7 @@ public class No49box6Answer : MonoBehaviour {
 
 	public void AnswerButton(){
 		// Pattern must match and flag 88 must be true; otherwise the miss sound plays.
-		if (buttonNumber [0] == 1 && buttonNumber [1] == 0 && buttonNumber [2] == 1 && buttonNumber [3] == 0 && buttonNumber [4] == 1 && buttonNumber [5] == 0 && buttonNumber [6] == 0 && FlagManager.Instance.flags [88]) {
+		if (buttonNumber [0] == NUMBER1 && buttonNumber [1] == NUMBER0 && buttonNumber [2] == NUMBER1 && buttonNumber [3] == NUMBER0 && buttonNumber [4] == NUMBER1 && buttonNumber [5] == NUMBER0 && buttonNumber [6] == NUMBER0 && FlagManager.Instance.flags [88]) {
 			AudioManager.Instance.PlaySE(4);//success
 			STAGE089 ();
 		} else {
