@@ -48,10 +48,9 @@ public class Moves : MonoBehaviour {
         // true and 0 for false.
         for (int no = 0; no < SingletonMonoBehaviour<FlagManager>.Instance.flags.Length; no++)
         {
-            string str = string.Format("flag{0:D3}", no);
             // This only sets the values. It never calls PlayerPrefs.Save, so when they reach disk
             // is left to Unity.
-            PlayerPrefs.SetInt(str, SingletonMonoBehaviour<FlagManager>.Instance.flags[no] ? 1 : 0);
+            PlayerPrefs.SetInt(string.Format("flag{0:D3}", no), SingletonMonoBehaviour<FlagManager>.Instance.flags[no] ? 1 : 0);
         }
     }
 
